@@ -97,10 +97,11 @@ namespace ElteRix
 
         private void GetSettingsState() {
             //Сопоставляем разрешение с состоянием радиобаттонов
-            ResolustionKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
+            ResolustionKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Webzen\\MU\\Config");
             // A DWORD comes back boxed as an int, so 1 becomes "1". A missing value gives null,
             // which Convert.ToString turns into "", and no case matches.
             string Res = Convert.ToString(ResolustionKey.GetValue("Resolution"));
+            ResolustionKey.Close();
             switch (Res) {
                 // Setting Checked also raises CheckedChanged, which sets the same value again. If
                 // the value is missing or not 1-3, no radio is checked and Resolustion stays 0, so
@@ -139,11 +140,13 @@ namespace ElteRix
                 case "0": Music = 0; checkBox_Settings_Music.Checked = false; break;
                 case "1": Music = 1; checkBox_Settings_Music.Checked = true; break;
             }
+            Res2.Close();
 
             //Сопоставляем текущий язык игры с дропдаун листом
             RegistryKey LangKey;
             LangKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
             string StringLang = Convert.ToString(LangKey.GetValue("LangSelection"));
+            LangKey.Close();
             switch (StringLang) {
                 // The codes map by position to LangDatas: English, Portuguese, Spanish. LangID is
                 // not used, so the list order must match these indexes. An unknown code keeps
@@ -157,6 +160,7 @@ namespace ElteRix
             RegistryKey аccID;
             аccID = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
             string GetaccID = Convert.ToString(аccID.GetValue("ID"));
+            аccID.Close();
             textBox_Settings_AccID.Text = GetaccID;
         }
 
@@ -217,11 +221,13 @@ namespace ElteRix
                 case 0:
                     ColorDeep = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     ColorDeep.SetValue("ColorDepth", "00000000", RegistryValueKind.DWord);
+                    ColorDeep.Close();
                     break;
 
                 case 1:
                     ColorDeep = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     ColorDeep.SetValue("ColorDepth", "00000001", RegistryValueKind.DWord);
+                    ColorDeep.Close();
                     break;
             }
 
@@ -229,11 +235,13 @@ namespace ElteRix
                 case 0:
                     SoundKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     SoundKey.SetValue("SoundOnOff", "00000000", RegistryValueKind.DWord);
+                    SoundKey.Close();
                 	break;
 
                 case 1:
                     SoundKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     SoundKey.SetValue("SoundOnOff", "00000001", RegistryValueKind.DWord);
+                    SoundKey.Close();
                     break;
             }
 
@@ -241,11 +249,13 @@ namespace ElteRix
                 case 0:
                     MusicKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     MusicKey.SetValue("MusicOnOff", "00000000", RegistryValueKind.DWord);
+                    MusicKey.Close();
                     break;
 
                 case 1:
                     MusicKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     MusicKey.SetValue("MusicOnOff", "00000001", RegistryValueKind.DWord);
+                    MusicKey.Close();
                     break;
             }
 
@@ -253,16 +263,19 @@ namespace ElteRix
                 case 0:
                     LangKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     LangKey.SetValue("LangSelection", "Eng", RegistryValueKind.String);
+                    LangKey.Close();
                     break;
 
                 case 1:
                     LangKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     LangKey.SetValue("LangSelection", "Por", RegistryValueKind.String);
+                    LangKey.Close();
                     break;
 
                 case 2:
                     LangKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     LangKey.SetValue("LangSelection", "Spn", RegistryValueKind.String);
+                    LangKey.Close();
                     break;
             }
 
@@ -271,6 +284,7 @@ namespace ElteRix
             textKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
             // The text is stored exactly as typed, and an empty box writes an empty ID.
             textKey.SetValue("ID", textBox_Settings_AccID.Text, RegistryValueKind.String);
+            textKey.Close();
 
             // Changes live only in the fields until this point. Cancel and Close leave the
             // registry as it was.

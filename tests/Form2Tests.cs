@@ -40,6 +40,10 @@ namespace ElteRix.Tests
                 Assert.Equal("Portuguese", Find<ComboBox>(form, "comboBox_Settings_Lang").Text);
                 Assert.Equal("hero", Find<TextBox>(form, "textBox_Settings_AccID").Text);
             }
+
+            Registry.CurrentUser.DeleteSubKeyTree(ConfigKey);
+            using (Form2 form = new Form2())
+                Assert.Equal("English", Find<ComboBox>(form, "comboBox_Settings_Lang").Text);
         }
 
         [Fact]
