@@ -78,18 +78,18 @@ namespace ElteRix
 
         #endregion
 
-        private int Resolustion;
+        private int Resolution;
         private int theColor;
         private int Sound;
         private int Music;
         private int Lang;
-        private RegistryKey ResolustionKey;
+        private RegistryKey ResolutionKey;
         private RegistryKey ResWriteKey;
 
         public Form2() {
             InitializeComponent();
-            InitialaizeLangComboBox(comboBox_Settings_Lang);
-            // This must run after InitialaizeLangComboBox. GetSettingsState sets
+            InitializeLangComboBox(comboBox_Settings_Lang);
+            // This must run after InitializeLangComboBox. GetSettingsState sets
             // comboBox_Settings_Lang.SelectedIndex up to 2, which only works once the data source
             // holds its three items.
             GetSettingsState();
@@ -97,18 +97,18 @@ namespace ElteRix
 
         private void GetSettingsState() {
             //Сопоставляем разрешение с состоянием радиобаттонов
-            ResolustionKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Webzen\\MU\\Config");
+            ResolutionKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Webzen\\MU\\Config");
             // A DWORD comes back boxed as an int, so 1 becomes "1". A missing value gives null,
             // which Convert.ToString turns into "", and no case matches.
-            string Res = Convert.ToString(ResolustionKey.GetValue("Resolution"));
-            ResolustionKey.Close();
+            string Res = Convert.ToString(ResolutionKey.GetValue("Resolution"));
+            ResolutionKey.Close();
             switch (Res) {
                 // Setting Checked also raises CheckedChanged, which sets the same value again. If
-                // the value is missing or not 1-3, no radio is checked and Resolustion stays 0, so
+                // the value is missing or not 1-3, no radio is checked and Resolution stays 0, so
                 // Save writes no resolution.
-                case "1": Resolustion = 1; radioButton_Setting_Res1.Checked = true; break;
-                case "2": Resolustion = 2; radioButton_Setting_Res2.Checked = true; break;
-                case "3": Resolustion = 3; radioButton_Setting_Res3.Checked = true; break;
+                case "1": Resolution = 1; radioButton_Setting_Res1.Checked = true; break;
+                case "2": Resolution = 2; radioButton_Setting_Res2.Checked = true; break;
+                case "3": Resolution = 3; radioButton_Setting_Res3.Checked = true; break;
             }
 
             //Сопоставляем параметры цвета с состоянием радиобаттонов
@@ -150,7 +150,7 @@ namespace ElteRix
             switch (StringLang) {
                 // The codes map by position to LangDatas: English, Portuguese, Spanish. LangID is
                 // not used, so the list order must match these indexes. An unknown code keeps
-                // index 0 from InitialaizeLangComboBox, so Save writes "Eng".
+                // index 0 from InitializeLangComboBox, so Save writes "Eng".
                 case "Eng": Lang = 0; comboBox_Settings_Lang.SelectedIndex = 0; break;
                 case "Por": Lang = 1; comboBox_Settings_Lang.SelectedIndex = 1; break;
                 case "Spn": Lang = 2; comboBox_Settings_Lang.SelectedIndex = 2; break;
@@ -168,7 +168,7 @@ namespace ElteRix
         /// Each call appends three more items. Setting SelectedIndex to 0 raises
         /// SelectedIndexChanged, which sets Lang to 0.
         /// </summary>
-        public void InitialaizeLangComboBox(ComboBox comboBox_Settings_Lang) {
+        public void InitializeLangComboBox(ComboBox comboBox_Settings_Lang) {
             LangDatas.Add(new LangData(1, "English"));
             LangDatas.Add(new LangData(2, "Portuguese"));
             LangDatas.Add(new LangData(3, "Spanish"));
@@ -182,7 +182,7 @@ namespace ElteRix
 
         /// <summary>
         /// The field initializer runs before the constructor body, so the list exists when
-        /// InitialaizeLangComboBox fills it.
+        /// InitializeLangComboBox fills it.
         /// </summary>
         public List<LangData> LangDatas = new List<LangData>();
 
@@ -193,7 +193,7 @@ namespace ElteRix
             RegistryKey MusicKey;
             RegistryKey LangKey;
 
-            switch (this.Resolustion) {
+            switch (this.Resolution) {
                 case 1:
                     ResWriteKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
                     // With RegistryValueKind.DWord the string is converted to an integer, so
@@ -212,7 +212,7 @@ namespace ElteRix
                     ResWriteKey.SetValue("Resolution", "00000003", RegistryValueKind.DWord);
                     break;
             }
-            // Resolustion is 0 when no radio was checked. Then no key is opened here and
+            // Resolution is 0 when no radio was checked. Then no key is opened here and
             // ResWriteKey stays null.
             if (ResWriteKey != null)
                 ResWriteKey.Close();
@@ -306,15 +306,15 @@ namespace ElteRix
         /// guard lets only the newly checked button set the value.
         /// </summary>
         private void radioButton_Setting_Res1_CheckedChanged(object sender, EventArgs e) {
-            if (radioButton_Setting_Res1.Checked == true) Resolustion = 1;
+            if (radioButton_Setting_Res1.Checked == true) Resolution = 1;
         }
 
         private void radioButton_Setting_Res2_CheckedChanged(object sender, EventArgs e) {
-            if (radioButton_Setting_Res2.Checked == true) Resolustion = 2;
+            if (radioButton_Setting_Res2.Checked == true) Resolution = 2;
         }
 
         private void radioButton_Setting_Res3_CheckedChanged(object sender, EventArgs e) {
-            if (radioButton_Setting_Res3.Checked == true) Resolustion = 3;
+            if (radioButton_Setting_Res3.Checked == true) Resolution = 3;
         }
 
         private void radioButton_Settings_Color32b_CheckedChanged(object sender, EventArgs e) {
