@@ -112,10 +112,10 @@ namespace ElteRix
             }
 
             //Сопоставляем параметры цвета с состоянием радиобаттонов
-            RegistryKey Res2;
-            Res2 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
-            string theColorr = Convert.ToString(Res2.GetValue("ColorDepth"));
-            switch (theColorr) {
+            RegistryKey ConfigKey;
+            ConfigKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
+            string StringColor = Convert.ToString(ConfigKey.GetValue("ColorDepth"));
+            switch (StringColor) {
                 // The color radios sit inside groupBox1, so they are exclusive only with each
                 // other and not with the resolution radios. An unknown value leaves theColor at 0,
                 // and Save then writes 0.
@@ -125,7 +125,7 @@ namespace ElteRix
 
             //Сопоставляем "Эффекты" со сторением чекбокса
             Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
-            string StringSound = Convert.ToString(Res2.GetValue("SoundOnOff"));
+            string StringSound = Convert.ToString(ConfigKey.GetValue("SoundOnOff"));
             switch (StringSound) {
                 // An unknown value leaves Sound at 0, so Save writes 0. Music below follows the
                 // same rule.
@@ -135,12 +135,12 @@ namespace ElteRix
 
             //Сопоставляем "Музыку" со состоянием чекбокса
             Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
-            string StringMusic = Convert.ToString(Res2.GetValue("MusicOnOff"));
+            string StringMusic = Convert.ToString(ConfigKey.GetValue("MusicOnOff"));
             switch (StringMusic) {
                 case "0": Music = 0; checkBox_Settings_Music.Checked = false; break;
                 case "1": Music = 1; checkBox_Settings_Music.Checked = true; break;
             }
-            Res2.Close();
+            ConfigKey.Close();
 
             //Сопоставляем текущий язык игры с дропдаун листом
             RegistryKey LangKey;
@@ -157,11 +157,11 @@ namespace ElteRix
             }
 
             //Выводим текущий ID аквонта,который был введен ранее
-            RegistryKey аccID;
-            аccID = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
-            string GetaccID = Convert.ToString(аccID.GetValue("ID"));
-            аccID.Close();
-            textBox_Settings_AccID.Text = GetaccID;
+            RegistryKey AccIDKey;
+            AccIDKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", false);
+            string StringAccID = Convert.ToString(AccIDKey.GetValue("ID"));
+            AccIDKey.Close();
+            textBox_Settings_AccID.Text = StringAccID;
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace ElteRix
 
         //Обработчик кнопки "Сохранить"
         private void button_Settings_Save_Click(object sender, EventArgs e) {
-            RegistryKey ColorDeep;
+            RegistryKey ColorDepthKey;
             RegistryKey SoundKey;
             RegistryKey MusicKey;
             RegistryKey LangKey;
@@ -219,15 +219,15 @@ namespace ElteRix
 
             switch (theColor) {
                 case 0:
-                    ColorDeep = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
-                    ColorDeep.SetValue("ColorDepth", "00000000", RegistryValueKind.DWord);
-                    ColorDeep.Close();
+                    ColorDepthKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
+                    ColorDepthKey.SetValue("ColorDepth", "00000000", RegistryValueKind.DWord);
+                    ColorDepthKey.Close();
                     break;
 
                 case 1:
-                    ColorDeep = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
-                    ColorDeep.SetValue("ColorDepth", "00000001", RegistryValueKind.DWord);
-                    ColorDeep.Close();
+                    ColorDepthKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Webzen\\MU\\Config", true);
+                    ColorDepthKey.SetValue("ColorDepth", "00000001", RegistryValueKind.DWord);
+                    ColorDepthKey.Close();
                     break;
             }
 
